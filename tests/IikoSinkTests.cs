@@ -33,6 +33,8 @@ namespace Plugin.Extension.Tests
         [InlineData(LogEventLevel.Debug, false, "WARN m")]
         [InlineData(LogEventLevel.Error, false, "ERROR m")]
         [InlineData(LogEventLevel.Error, true, "ERROR m\nSystem.Exception: boom")]
+        [InlineData(LogEventLevel.Fatal, false, "ERROR m")]
+        [InlineData(LogEventLevel.Fatal, true, "ERROR m\nSystem.Exception: boom")]
         public void RoutesEachLevelToItsHostLog(LogEventLevel level, bool withException, string expected)
         {
             var output = Capture(null, log => log.Write(level, withException ? new Exception("boom") : null, "m"));

@@ -20,12 +20,12 @@ namespace Plugin.Extension.LogEventSinks
             // A null format provider renders with the current culture.
             var renderMessage = logEvent.RenderMessage(_formatProvider);
 
-            // Errors carrying an exception are checked first so the exception object reaches the
-            // register's error log. Warning, Debug, Verbose and Fatal all fall through to the
-            // warning log, so Fatal events never reach the error log.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal events carrying an exception are checked first so the exception object
+            // reaches the register's error log. Warning, Debug and Verbose fall through to the
+            // warning log.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(renderMessage, logEvent.Exception);
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(renderMessage);
             else if (logEvent.Level == LogEventLevel.Information)
                 PluginContext.Log.Info(renderMessage);
